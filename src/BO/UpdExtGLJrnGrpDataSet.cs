@@ -1,0 +1,15 @@
+namespace Erp.BO
+{
+    /// <summary>
+    ///The client's DataSet of the UpdExtGLJrnGrp tableset: table GLJrnGrp
+    /// </summary>
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class UpdExtGLJrnGrpDataSet : System.Data.DataSet
+    {
+        public UpdExtGLJrnGrpDataSet()
+        {
+            this.DataSetName = "UpdExtGLJrnGrpDataSet";
+            this.Tables.Add(RowDataTable.Create("GLJrnGrp", typeof(Erp.Tablesets.GLJrnGrpRow)));
+        }
+    }
+}
