@@ -109,12 +109,12 @@ namespace Epicor.ServiceModel.Channels
 
         protected void AddTraceParam(string name, string type, string direction, object value)
         {
-            this.traceLines.Add(string.Format("  param {0} ({1} {2}) = {3}", name, direction, type, FormatTraceValue(value)));
+            this.AddTraceLine("param", name, type, direction, value);
         }
 
         protected void AddTraceReturnValue(string name, string type, string direction, object value)
         {
-            this.traceLines.Add(string.Format("  return {0} ({1} {2}) = {3}", name, direction, type, FormatTraceValue(value)));
+            this.AddTraceLine("return", name, type, direction, value);
         }
 
         /// <param name="writeTrace">Write the call to the trace when tracing is on.</param>
@@ -130,6 +130,11 @@ namespace Epicor.ServiceModel.Channels
                 this.traceLines.ForEach(line => Trace.WriteLine(line));
                 Trace.Flush();
             }
+        }
+
+        private void AddTraceLine(string kind, string name, string type, string direction, object value)
+        {
+            this.traceLines.Add(string.Format("  {0} {1} ({2}) = {3}", kind, name, (direction + " " + type).Trim(), FormatTraceValue(value)));
         }
 
         private static string FormatTraceValue(object value)
