@@ -3,7 +3,6 @@ namespace Erp.BO
     /// <summary>
     ///The client's DataSet of the GLJrnGrp tableset: table GLJrnGrp
     /// </summary>
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GLJrnGrpDataSet : System.Data.DataSet
     {
         public GLJrnGrpDataSet()

@@ -3,7 +3,6 @@ namespace Erp.BO
     /// <summary>
     ///The client's DataSet of the GLJrnGrpList tableset: table GLJrnGrpList
     /// </summary>
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GLJrnGrpListDataSet : System.Data.DataSet
     {
         public GLJrnGrpListDataSet()

@@ -3,7 +3,6 @@ namespace Erp.BO
     /// <summary>
     ///The client's DataSet of the UpdExtGLJrnGrp tableset: table GLJrnGrp
     /// </summary>
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class UpdExtGLJrnGrpDataSet : System.Data.DataSet
     {
         public UpdExtGLJrnGrpDataSet()

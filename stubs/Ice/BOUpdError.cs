@@ -161,7 +161,6 @@ namespace Ice
     /// <summary>
     /// The client's DataSet of the error rows: table BOUpdError.
     /// </summary>
-    [System.ComponentModel.DesignerCategory("code")]
     public class BOUpdErrorDataSet : DataSet
     {
         public BOUpdErrorDataSet()

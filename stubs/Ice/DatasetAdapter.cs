@@ -57,8 +57,11 @@ namespace Ice
                         {
                             continue;
                         }
-                        bool isEmptyValueType = value == DBNull.Value && property.PropertyType.IsValueType;
-                        property.SetValue(row, isEmptyValueType ? Activator.CreateInstance(property.PropertyType) : (value == DBNull.Value ? null : value));
+                        if (value == DBNull.Value)
+                        {
+                            value = property.PropertyType.IsValueType ? Activator.CreateInstance(property.PropertyType) : null;
+                        }
+                        property.SetValue(row, value);
                     }
                     table.Add(row);
                 }

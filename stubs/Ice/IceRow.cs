@@ -18,6 +18,7 @@ namespace Ice
         /// </summary>
         protected bool _trackChanges = true;
 
+        // The three members the rows override are data members here: the serializer passes over an override.
         [DataMember]
         public abstract System.Guid SysRowID { get; set; }
 
