@@ -95,26 +95,17 @@ namespace AppServer
 
         public void UpdateActiveUserID(string groupID)
         {
-            this.CheckDocumentIsLocked(groupID);
-            this.Find(groupID).ActiveUserID = this.UserID;
+            this.FindUnlocked(groupID).ActiveUserID = this.UserID;
         }
 
         public void CheckDocumentIsLocked(string keyValue)
         {
-            GLJrnGrpRow row = this.Find(keyValue);
-            if (row.ActiveUserID != string.Empty && row.ActiveUserID != this.UserID)
-            {
-                throw Refusal("Group {0} is locked by {1}.", keyValue, row.ActiveUserID);
-            }
+            this.FindUnlocked(keyValue);
         }
 
         public void CheckBeforePost(string groupID)
         {
-            this.CheckDocumentIsLocked(groupID);
-            if (this.Find(groupID).Posted)
-            {
-                throw Refusal("Group {0} is already posted.", groupID);
-            }
+            this.FindPostable(groupID);
         }
 
         public bool IsNeedAsyncronousPosting(string groupID, int maxCountOfLines)
@@ -126,8 +117,7 @@ namespace AppServer
 
         public void PostGroupJournals(string postGroupID, out string NotAllPostedMessage)
         {
-            this.CheckBeforePost(postGroupID);
-            GLJrnGrpRow row = this.Find(postGroupID);
+            GLJrnGrpRow row = this.FindPostable(postGroupID);
             row.Posted = true;
             row.ActiveUserID = string.Empty;
             NotAllPostedMessage = string.Empty;
@@ -333,6 +323,32 @@ namespace AppServer
             if (!this.groups.TryGetValue(groupID ?? string.Empty, out row))
             {
                 throw Refusal("Group {0} is not found.", groupID);
+            }
+            return row;
+        }
+
+        /// <summary>
+        /// The group, refused when another user holds it.
+        /// </summary>
+        private GLJrnGrpRow FindUnlocked(string groupID)
+        {
+            GLJrnGrpRow row = this.Find(groupID);
+            if (row.ActiveUserID != string.Empty && row.ActiveUserID != this.UserID)
+            {
+                throw Refusal("Group {0} is locked by {1}.", groupID, row.ActiveUserID);
+            }
+            return row;
+        }
+
+        /// <summary>
+        /// The group, refused when another user holds it or it is posted.
+        /// </summary>
+        private GLJrnGrpRow FindPostable(string groupID)
+        {
+            GLJrnGrpRow row = this.FindUnlocked(groupID);
+            if (row.Posted)
+            {
+                throw Refusal("Group {0} is already posted.", groupID);
             }
             return row;
         }
