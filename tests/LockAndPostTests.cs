@@ -32,6 +32,14 @@ namespace GLJrnGrp.Tests
 
             this.Proxy.UnlockGroup("G1");
             Assert.Equal(string.Empty, this.ReadGroup("G1")["ActiveUserID"]);
+
+            GLJrnGrpDataSet ownRow = new GLJrnGrpDataSet();
+            DataRow row = ownRow.Tables["GLJrnGrp"].Rows.Add();
+            row["GroupID"] = "G3";
+            row["RowMod"] = "A";
+            this.Proxy.Update(ownRow);
+            this.Proxy.UpdateActiveUserID("G3");
+            Assert.Equal("tester", this.ReadGroup("G3")["ActiveUserID"]);
         }
 
         [Fact]

@@ -333,7 +333,7 @@ namespace AppServer
         private GLJrnGrpRow FindUnlocked(string groupID)
         {
             GLJrnGrpRow row = this.Find(groupID);
-            if (row.ActiveUserID != string.Empty && row.ActiveUserID != this.UserID)
+            if (!string.IsNullOrEmpty(row.ActiveUserID) && row.ActiveUserID != this.UserID)
             {
                 throw Refusal("Group {0} is locked by {1}.", groupID, row.ActiveUserID);
             }
