@@ -42,8 +42,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposeBookID", "System.String", "", ((object)(proposeBookID)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposeBookID", "System.String", "", proposeBookID);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -65,7 +65,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -91,8 +91,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposedBookMode", "System.String", "", ((object)(proposedBookMode)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposedBookMode", "System.String", "", proposedBookMode);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -114,7 +114,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -140,8 +140,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposedFiscalPeriod", "System.Int32", "", ((object)(proposedFiscalPeriod)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposedFiscalPeriod", "System.Int32", "", proposedFiscalPeriod);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -163,7 +163,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -190,10 +190,10 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposedPeriodType", "System.String", "", ((object)(proposedPeriodType)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposedPeriodType", "System.String", "", proposedPeriodType);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
                 opMessage = string.Empty;
-                base.AddTraceParam("opMessage", "System.String", "out", ((object)(opMessage)));
+                base.AddTraceParam("opMessage", "System.String", "out", opMessage);
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -215,8 +215,8 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("opMessage", "System.String", "out", ((object)(opMessage)));
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("opMessage", "System.String", "out", opMessage);
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -242,8 +242,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposedFiscalYear", "System.Int32", "", ((object)(proposedFiscalYear)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposedFiscalYear", "System.Int32", "", proposedFiscalYear);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -265,7 +265,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -291,8 +291,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposedFiscalYearSuffix", "System.String", "", ((object)(proposedFiscalYearSuffix)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposedFiscalYearSuffix", "System.String", "", proposedFiscalYearSuffix);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -314,7 +314,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -340,8 +340,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposedRateType", "System.String", "", ((object)(proposedRateType)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposedRateType", "System.String", "", proposedRateType);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -363,7 +363,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -389,8 +389,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("proposedJournalCode", "System.String", "", ((object)(proposedJournalCode)));
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("proposedJournalCode", "System.String", "", proposedJournalCode);
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -412,7 +412,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -439,11 +439,11 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
-                base.AddTraceParam("cGroupID", "System.String", "", ((object)(cGroupID)));
-                base.AddTraceParam("cJEDate", "System.DateTime", "", ((object)(cJEDate)));
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
+                base.AddTraceParam("cGroupID", "System.String", "", cGroupID);
+                base.AddTraceParam("cJEDate", "System.DateTime", "", cJEDate);
                 opMessage = string.Empty;
-                base.AddTraceParam("opMessage", "System.String", "out", ((object)(opMessage)));
+                base.AddTraceParam("opMessage", "System.String", "out", opMessage);
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -465,8 +465,8 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("opMessage", "System.String", "out", ((object)(opMessage)));
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("opMessage", "System.String", "out", opMessage);
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -492,7 +492,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("groupID", "System.String", "", ((object)(groupID)));
+                base.AddTraceParam("groupID", "System.String", "", groupID);
             }
 			this.RetryCount = this.OperationRetryCount;
 			while ((this.RetryCount >= 0))
@@ -527,7 +527,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("keyValue", "System.String", "", ((object)(keyValue)));
+                base.AddTraceParam("keyValue", "System.String", "", keyValue);
             }
 			this.RetryCount = this.OperationRetryCount;
 			while ((this.RetryCount >= 0))
@@ -562,7 +562,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("groupID", "System.String", "", ((object)(groupID)));
+                base.AddTraceParam("groupID", "System.String", "", groupID);
             }
 			this.RetryCount = this.OperationRetryCount;
 			while ((this.RetryCount >= 0))
@@ -597,8 +597,8 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("groupID", "System.String", "", ((object)(groupID)));
-                base.AddTraceParam("maxCountOfLines", "System.Int32", "", ((object)(maxCountOfLines)));
+                base.AddTraceParam("groupID", "System.String", "", groupID);
+                base.AddTraceParam("maxCountOfLines", "System.Int32", "", maxCountOfLines);
             }
 			bool result = default(bool);
 			this.RetryCount = this.OperationRetryCount;
@@ -615,7 +615,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("result", "System.Boolean", "", ((object)(result)));
+							base.AddTraceReturnValue("result", "System.Boolean", "", result);
 						}
 					}
 					break;
@@ -643,9 +643,9 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("postGroupID", "System.String", "", ((object)(postGroupID)));
+                base.AddTraceParam("postGroupID", "System.String", "", postGroupID);
                 NotAllPostedMessage = string.Empty;
-                base.AddTraceParam("NotAllPostedMessage", "System.String", "out", ((object)(NotAllPostedMessage)));
+                base.AddTraceParam("NotAllPostedMessage", "System.String", "out", NotAllPostedMessage);
             }
 			this.RetryCount = this.OperationRetryCount;
 			while ((this.RetryCount >= 0))
@@ -661,7 +661,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("NotAllPostedMessage", "System.String", "out", ((object)(NotAllPostedMessage)));
+							base.AddTraceReturnValue("NotAllPostedMessage", "System.String", "out", NotAllPostedMessage);
 						}
 					}
 					break;
@@ -687,7 +687,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("inGroupID", "System.String", "", ((object)(inGroupID)));
+                base.AddTraceParam("inGroupID", "System.String", "", inGroupID);
             }
 			this.RetryCount = this.OperationRetryCount;
 			while ((this.RetryCount >= 0))
@@ -722,7 +722,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -744,7 +744,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -770,7 +770,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("groupID", "System.String", "", ((object)(groupID)));
+                base.AddTraceParam("groupID", "System.String", "", groupID);
             }
 			this.RetryCount = this.OperationRetryCount;
 			while ((this.RetryCount >= 0))
@@ -805,7 +805,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("groupID", "System.String", "", ((object)(groupID)));
+                base.AddTraceParam("groupID", "System.String", "", groupID);
             }
 			Erp.BO.GLJrnGrpDataSet returnObj;
             returnObj = new Erp.BO.GLJrnGrpDataSet();
@@ -827,7 +827,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", ((object)(returnObj.Copy())));
+							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", returnObj.Copy());
 						}
 					}
 					break;
@@ -855,10 +855,10 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("whereClause", "System.String", "", ((object)(whereClause)));
-                base.AddTraceParam("pageSize", "System.Int32", "", ((object)(pageSize)));
-                base.AddTraceParam("absolutePage", "System.Int32", "", ((object)(absolutePage)));
-                base.AddTraceParam("morePages", "System.Boolean", "out", ((object)(morePages)));
+                base.AddTraceParam("whereClause", "System.String", "", whereClause);
+                base.AddTraceParam("pageSize", "System.Int32", "", pageSize);
+                base.AddTraceParam("absolutePage", "System.Int32", "", absolutePage);
+                base.AddTraceParam("morePages", "System.Boolean", "out", morePages);
             }
 			Erp.BO.GLJrnGrpListDataSet returnObj;
             returnObj = new Erp.BO.GLJrnGrpListDataSet();
@@ -880,8 +880,8 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpListDataSet", "", ((object)(returnObj.Copy())));
-							base.AddTraceReturnValue("morePages", "System.Boolean", "out", ((object)(morePages)));
+							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpListDataSet", "", returnObj.Copy());
+							base.AddTraceReturnValue("morePages", "System.Boolean", "out", morePages);
 						}
 					}
 					break;
@@ -909,10 +909,10 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("whereClauseGLJrnGrp", "System.String", "", ((object)(whereClauseGLJrnGrp)));
-                base.AddTraceParam("pageSize", "System.Int32", "", ((object)(pageSize)));
-                base.AddTraceParam("absolutePage", "System.Int32", "", ((object)(absolutePage)));
-                base.AddTraceParam("morePages", "System.Boolean", "out", ((object)(morePages)));
+                base.AddTraceParam("whereClauseGLJrnGrp", "System.String", "", whereClauseGLJrnGrp);
+                base.AddTraceParam("pageSize", "System.Int32", "", pageSize);
+                base.AddTraceParam("absolutePage", "System.Int32", "", absolutePage);
+                base.AddTraceParam("morePages", "System.Boolean", "out", morePages);
             }
 			Erp.BO.GLJrnGrpDataSet returnObj;
             returnObj = new Erp.BO.GLJrnGrpDataSet();
@@ -934,8 +934,8 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", ((object)(returnObj.Copy())));
-							base.AddTraceReturnValue("morePages", "System.Boolean", "out", ((object)(morePages)));
+							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", returnObj.Copy());
+							base.AddTraceReturnValue("morePages", "System.Boolean", "out", morePages);
 						}
 					}
 					break;
@@ -962,7 +962,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("id", "System.Guid", "", ((object)(id)));
+                base.AddTraceParam("id", "System.Guid", "", id);
             }
 			Erp.BO.GLJrnGrpDataSet returnObj;
             returnObj = new Erp.BO.GLJrnGrpDataSet();
@@ -984,7 +984,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", ((object)(returnObj.Copy())));
+							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", returnObj.Copy());
 						}
 					}
 					break;
@@ -1011,7 +1011,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ids", "System.Collections.Generic.List<System.Guid>", "", ((object)(ids)));
+                base.AddTraceParam("ids", "System.Collections.Generic.List<System.Guid>", "", ids);
             }
 			Erp.BO.GLJrnGrpDataSet returnObj;
             returnObj = new Erp.BO.GLJrnGrpDataSet();
@@ -1033,7 +1033,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", ((object)(returnObj.Copy())));
+							base.AddTraceReturnValue("returnDS", "Erp.BO.GLJrnGrpDataSet", "", returnObj.Copy());
 						}
 					}
 					break;
@@ -1060,7 +1060,7 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
+                base.AddTraceParam("ds", "Erp.BO.GLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
             }
 			Erp.Tablesets.GLJrnGrpTableset ds_cpy = new Erp.Tablesets.GLJrnGrpTableset();
 			Ice.DatasetAdapter.Copy(ds, ds_cpy);
@@ -1082,7 +1082,7 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.GLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
@@ -1109,10 +1109,10 @@ namespace Erp.Proxy.BO
             this.HandleContractInitCall();
             if (Ice.Diagnostics.DataTracer.TraceVerbose)
             {
-                base.AddTraceParam("ds", "Erp.BO.UpdExtGLJrnGrpDataSet", "ref", ((object)(((int)(Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level) >= 3) ? ds.Copy() : ds.Clone())));
-                base.AddTraceParam("continueProcessingOnError", "System.Boolean", "", ((object)(continueProcessingOnError)));
-                base.AddTraceParam("rollbackParentOnChildError", "System.Boolean", "", ((object)(rollbackParentOnChildError)));
-                base.AddTraceParam("errorsOccurred", "System.Boolean", "out", ((object)(errorsOccurred)));
+                base.AddTraceParam("ds", "Erp.BO.UpdExtGLJrnGrpDataSet", "ref", Ice.Diagnostics.DataTracer.TraceDataSetsSwitch.Level >= System.Diagnostics.TraceLevel.Info ? ds.Copy() : ds.Clone());
+                base.AddTraceParam("continueProcessingOnError", "System.Boolean", "", continueProcessingOnError);
+                base.AddTraceParam("rollbackParentOnChildError", "System.Boolean", "", rollbackParentOnChildError);
+                base.AddTraceParam("errorsOccurred", "System.Boolean", "out", errorsOccurred);
             }
 			Ice.BOUpdErrorDataSet returnObj = new Ice.BOUpdErrorDataSet();
 			Erp.Tablesets.UpdExtGLJrnGrpTableset ds_cpy = new Erp.Tablesets.UpdExtGLJrnGrpTableset();
@@ -1139,9 +1139,9 @@ namespace Erp.Proxy.BO
 					{
 						if (Ice.Diagnostics.DataTracer.ReturnDataVerbose)
 						{
-							base.AddTraceReturnValue("returnDS", "BOUpdErrorDataSet", "", ((object)(returnObj.Copy())));
-							base.AddTraceReturnValue("errorsOccurred", "System.Boolean", "out", ((object)(errorsOccurred)));
-							base.AddTraceReturnValue("ds", "Erp.Tablesets.UpdExtGLJrnGrpTableset", "out", ((object)(ds.Copy())));
+							base.AddTraceReturnValue("returnDS", "BOUpdErrorDataSet", "", returnObj.Copy());
+							base.AddTraceReturnValue("errorsOccurred", "System.Boolean", "out", errorsOccurred);
+							base.AddTraceReturnValue("ds", "Erp.Tablesets.UpdExtGLJrnGrpTableset", "out", ds.Copy());
 						}
 					}
 					break;
