@@ -1057,7 +1057,7 @@ namespace Erp.Tablesets
             }
             set
             {
-                this._SpecifiedProperties = (byte[])value;
+                this._SpecifiedProperties = value;
             }
         }
         public override string GetTableName()
